@@ -80,14 +80,14 @@ namespace Chinese
             new("五", PinyinSymbol.Wu, "词性整数"),
             new("六", PinyinSymbol.Liu, "词性整数"),
             new("七", PinyinSymbol.Qi, "词性整数"),
-            new("八", PinyinSymbol.Ba, "词性整数", "词性科学计数"),
+            new("八", PinyinSymbol.Ba, "词性整数"),
             new("九", PinyinSymbol.Jiu, "词性整数"),
-            new("十", PinyinSymbol.Shi, "词性整数"),
+            new("十", PinyinSymbol.Shi, "词性整数", "词性科学计数"),
 
-            new("百", PinyinSymbol.Bai, "词性整数"),
-            new("千", PinyinSymbol.Qian, "词性整数"),
-            new("万", PinyinSymbol.Wan, "词性整数"),
-            new("亿", PinyinSymbol.Yi, "词性整数"),
+            new("百", PinyinSymbol.Bai, "词性整数", "词性科学计数"),
+            new("千", PinyinSymbol.Qian, "词性整数", "词性科学计数"),
+            new("万", PinyinSymbol.Wan, "词性整数", "词性科学计数"),
+            new("亿", PinyinSymbol.Yi, "词性整数", "词性科学计数"),
         };
     }
 }

@@ -24,7 +24,10 @@ namespace Chinese
         {
             var word = Array.Find(BuiltinWords.Numerical, w => w.Word == "八");
             Assert.Equal("ba", word.Pinyin);
-            Assert.Equal(new[] { "词性整数", "词性科学计数" }, word.Tags);
+            Assert.Equal(new[] { "词性整数" }, word.Tags);
+
+            var units = Array.FindAll(BuiltinWords.Numerical, w => Array.IndexOf(w.Tags, "词性科学计数") >= 0);
+            Assert.Equal(new[] { "十", "百", "千", "万", "亿" }, Array.ConvertAll(units, w => w.Word));
         }
 
         [Fact]
